@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.Landing.Pages.Pages_Index), @"mvc.1.0.razor-page", @"/Pages/Index.cshtml")]
+
 namespace LANBERO.Landing.Pages
 {
     #line hidden
