@@ -43,11 +43,11 @@ public class HttpClientServiceTests : IAsyncLifetime
         await this.host.DisposeAsync();
     }
 
-    private Task<Item?> GetItemAsync(HttpContext? incoming, string requestUri = "/item")
+    private async Task<Item?> GetItemAsync(HttpContext? incoming, string requestUri = "/item")
     {
         this.host.Services.GetRequiredService<IHttpContextAccessor>().HttpContext = incoming;
         using var scope = this.host.Services.CreateScope();
-        return scope.ServiceProvider.GetRequiredService<IHttpClientService>().GetAsync<Item>("Api", requestUri);
+        return await scope.ServiceProvider.GetRequiredService<IHttpClientService>().GetAsync<Item>("Api", requestUri);
     }
 
     [Fact]
