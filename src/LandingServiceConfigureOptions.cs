@@ -31,7 +31,7 @@ public class LandingServiceConfigureOptions : IPostConfigureOptions<StaticFileOp
         // with.
         if (options.FileProvider == null && this.environment.WebRootFileProvider == null)
         {
-            throw new InvalidOperationException($"Missing FileProvider.");
+            throw new InvalidOperationException("Missing FileProvider.");
         }
         options.FileProvider ??= this.environment.WebRootFileProvider;
 
